@@ -1,0 +1,72 @@
+using System;
+using SGP.XUtility;
+using System.Windows.Forms;
+using System.Media;
+using SGP.XUtility.XMath;
+using System.Threading;
+using SGP.XUtility.Stack;
+
+namespace BaltieProject
+{
+    public class BaltieConsole
+    {
+        #region Instance Initialization
+        [System.Diagnostics.DebuggerHidden]
+        public BaltieConsole()
+        {
+            InitializeInstance();
+            // The whole game runs inside the constructor. Main only has to create the instance.
+            MainThread();
+        }
+
+        [System.Diagnostics.DebuggerHidden]
+        private void InitializeInstance()
+        {
+        }
+        #endregion
+        #region Debug Handling
+        /// <summary>
+        /// With a debugger attached, exceptions go uncaught so it breaks on them. Otherwise thread
+        /// aborts end the program silently, and any other error is printed before waiting for a
+        /// key.
+        /// </summary>
+        [System.Diagnostics.DebuggerHidden]
+        public static void Main() { if (System.Diagnostics.Debugger.IsAttached) new BaltieConsole(); else { try { new BaltieConsole(); } catch (ThreadAbortException) { } catch (XThreadAbortException) { } catch (Exception ex) { Console.WriteLine(ex.ToString()); XConsoleUtility.WaitForKey(); } } }
+        #endregion
+
+        public void MainThread()
+        {
+            XConsoleUtility.Write("Hádej číslo (1-100):  ");
+            // Non-numeric input throws a FormatException, which ends the game through Main's
+            // handler.
+            int il = Convert.ToInt32(Console.ReadLine());
+
+            // This starts at 1 because the first guess has already been read.
+            int k = 1;
+            int skore = XMath.RandomGenerator.Random(0, 100);
+            int chyby = 0;
+            while (true)
+            {
+                if (skore > il)
+                {
+                    System.Console.WriteLine("Číslo je větší.");
+                }
+                else if (skore < il)
+                {
+                    Console.WriteLine("Číslo je menší.");
+                }
+                else
+                {
+                    Console.WriteLine("Uhodl jsi číslo. :) Zabralo ti to " + k + " pokusů.");
+                    XConsoleUtility.WaitForKey(5);
+                    // The process exits here; nothing else leaves the loop.
+                    Environment.Exit(0);
+                }
+                k++;
+                XConsoleUtility.Write("Hádej číslo:");
+                il = Convert.ToInt32(Console.ReadLine());
+                chyby++;
+            }
+        }
+    }
+}
