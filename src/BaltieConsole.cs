@@ -43,7 +43,7 @@ namespace BaltieProject
 
             // This starts at 1 because the first guess has already been read.
             int k = 1;
-            int skore = XMath.RandomGenerator.Random(0, 100);
+            int skore = XMath.RandomGenerator.Random(1, 100);
             int chyby = 0;
             while (true)
             {
