@@ -37,9 +37,9 @@ namespace BaltieProject
         public void MainThread()
         {
             XConsoleUtility.Write("Hádej číslo (1-100):  ");
-            // Non-numeric input throws a FormatException, which ends the game through Main's
-            // handler.
-            int il = Convert.ToInt32(Console.ReadLine());
+            // Non-numeric input throws a FormatException, and the end of input an
+            // ArgumentNullException; either ends the game through Main's handler.
+            int il = int.Parse(Console.ReadLine());
 
             // This starts at 1 because the first guess has already been read.
             int k = 1;
@@ -64,7 +64,7 @@ namespace BaltieProject
                 }
                 k++;
                 XConsoleUtility.Write("Hádej číslo:");
-                il = Convert.ToInt32(Console.ReadLine());
+                il = int.Parse(Console.ReadLine());
                 chyby++;
             }
         }
