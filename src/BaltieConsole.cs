@@ -39,32 +39,32 @@ namespace BaltieProject
             XConsoleUtility.Write("Hádej číslo (1-100):  ");
             // Non-numeric input throws a FormatException, and the end of input an
             // ArgumentNullException; either ends the game through Main's handler.
-            int il = int.Parse(Console.ReadLine());
+            int tip = int.Parse(Console.ReadLine());
 
             // This starts at 1 because the first guess has already been read.
-            int k = 1;
-            int skore = XMath.RandomGenerator.Random(1, 100);
+            int pokusy = 1;
+            int cislo = XMath.RandomGenerator.Random(1, 100);
             int chyby = 0;
             while (true)
             {
-                if (skore > il)
+                if (cislo > tip)
                 {
                     System.Console.WriteLine("Číslo je větší.");
                 }
-                else if (skore < il)
+                else if (cislo < tip)
                 {
                     Console.WriteLine("Číslo je menší.");
                 }
                 else
                 {
-                    Console.WriteLine("Uhodl jsi číslo. :) Zabralo ti to " + k + " pokusů.");
+                    Console.WriteLine("Uhodl jsi číslo. :) Zabralo ti to " + pokusy + " pokusů.");
                     XConsoleUtility.WaitForKey(5);
                     // The process exits here; nothing else leaves the loop.
                     Environment.Exit(0);
                 }
-                k++;
+                pokusy++;
                 XConsoleUtility.Write("Hádej číslo:");
-                il = int.Parse(Console.ReadLine());
+                tip = int.Parse(Console.ReadLine());
                 chyby++;
             }
         }
