@@ -49,7 +49,7 @@ namespace BaltieProject
             {
                 if (cislo > tip)
                 {
-                    System.Console.WriteLine("Číslo je větší.");
+                    Console.WriteLine("Číslo je větší.");
                 }
                 else if (cislo < tip)
                 {
